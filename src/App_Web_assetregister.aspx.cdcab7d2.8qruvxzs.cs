@@ -13,7 +13,7 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
 
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class assetregister_aspx : sbm.assetregister, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+    public partial class assetregister_aspx : sybevan.assetregister, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control263() {
@@ -707,6 +707,22 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 46613, 56, true});
             return @__ctrl;
+        }
+
+        private static System.Reflection.MethodInfo @__PageInspector_SetTraceData_Method = @__PageInspector_LoadHelper("SetTraceData");
+
+        private static System.Reflection.MethodInfo @__PageInspector_LoadHelper(string helperName) {
+            System.Type helperClass = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing", false);
+            if ((helperClass != null)) {
+                return helperClass.GetMethod(helperName, (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static));
+            }
+            return null;
+        }
+
+        private void @__PageInspector_SetTraceData(object[] parameters) {
+            if ((@__PageInspector_SetTraceData_Method != null)) {
+                @__PageInspector_SetTraceData_Method.Invoke(null, parameters);
+            }
         }
     }
 }
