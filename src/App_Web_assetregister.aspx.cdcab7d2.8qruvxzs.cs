@@ -16,6 +16,11 @@ namespace ASP {
     public partial class assetregister_aspx : sybevan.assetregister, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public assetregister_aspx() {
+            ((global::sybevan.assetregister)(this)).AppRelativeVirtualPath = "~/assetregister.aspx";
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control263() {
             System.Web.UI.LiteralControl @__ctrl;
             // This literal holds only static markup. It closes the previous cell and opens the
@@ -707,6 +712,180 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 46613, 56, true});
             return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <table>\r\n        <tr>\r\n            <td>"));
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control263();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.WebControls.TextBox @__ctrl2;
+            @__ctrl2 = this.__BuildControltxtItemName();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control264();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            System.Web.UI.WebControls.TextBox @__ctrl4;
+            @__ctrl4 = this.__BuildControltxtItemDescription();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control265();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            System.Web.UI.WebControls.CompareValidator @__ctrl6;
+            @__ctrl6 = this.__BuildControlCompareValidator2();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            System.Web.UI.LiteralControl @__ctrl7;
+            @__ctrl7 = this.__BuildControl__control266();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            System.Web.UI.WebControls.TextBox @__ctrl8;
+            @__ctrl8 = this.__BuildControltxtItemSerialNo();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            System.Web.UI.LiteralControl @__ctrl9;
+            @__ctrl9 = this.__BuildControl__control267();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            System.Web.UI.WebControls.TextBox @__ctrl10;
+            @__ctrl10 = this.__BuildControltxtitemMake();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            System.Web.UI.LiteralControl @__ctrl11;
+            @__ctrl11 = this.__BuildControl__control268();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            System.Web.UI.WebControls.DropDownList @__ctrl12;
+            @__ctrl12 = this.__BuildControlddlBldgInstalled();
+            @__parser.AddParsedSubObject(@__ctrl12);
+            System.Web.UI.LiteralControl @__ctrl13;
+            @__ctrl13 = this.__BuildControl__control276();
+            @__parser.AddParsedSubObject(@__ctrl13);
+            System.Web.UI.WebControls.DropDownList @__ctrl14;
+            @__ctrl14 = this.__BuildControlddlFloorInstalled();
+            @__parser.AddParsedSubObject(@__ctrl14);
+            System.Web.UI.LiteralControl @__ctrl15;
+            @__ctrl15 = this.__BuildControl__control284();
+            @__parser.AddParsedSubObject(@__ctrl15);
+            System.Web.UI.WebControls.DropDownList @__ctrl16;
+            @__ctrl16 = this.__BuildControlddlCellInstalled();
+            @__parser.AddParsedSubObject(@__ctrl16);
+            System.Web.UI.LiteralControl @__ctrl17;
+            @__ctrl17 = this.__BuildControl__control300();
+            @__parser.AddParsedSubObject(@__ctrl17);
+            System.Web.UI.WebControls.TextBox @__ctrl18;
+            @__ctrl18 = this.__BuildControltxtRoomNo();
+            @__parser.AddParsedSubObject(@__ctrl18);
+            System.Web.UI.LiteralControl @__ctrl19;
+            @__ctrl19 = this.__BuildControl__control301();
+            @__parser.AddParsedSubObject(@__ctrl19);
+            System.Web.UI.WebControls.TextBox @__ctrl20;
+            @__ctrl20 = this.__BuildControltxtAssignedTo();
+            @__parser.AddParsedSubObject(@__ctrl20);
+            System.Web.UI.LiteralControl @__ctrl21;
+            @__ctrl21 = this.__BuildControl__control302();
+            @__parser.AddParsedSubObject(@__ctrl21);
+            System.Web.UI.WebControls.TextBox @__ctrl22;
+            @__ctrl22 = this.__BuildControltxtAssignedToDesig();
+            @__parser.AddParsedSubObject(@__ctrl22);
+            System.Web.UI.LiteralControl @__ctrl23;
+            @__ctrl23 = this.__BuildControl__control303();
+            @__parser.AddParsedSubObject(@__ctrl23);
+            System.Web.UI.WebControls.TextBox @__ctrl24;
+            @__ctrl24 = this.__BuildControltxtItemPurchasePrice();
+            @__parser.AddParsedSubObject(@__ctrl24);
+            System.Web.UI.LiteralControl @__ctrl25;
+            @__ctrl25 = this.__BuildControl__control304();
+            @__parser.AddParsedSubObject(@__ctrl25);
+            System.Web.UI.WebControls.CompareValidator @__ctrl26;
+            @__ctrl26 = this.__BuildControlCompareValidator1();
+            @__parser.AddParsedSubObject(@__ctrl26);
+            System.Web.UI.LiteralControl @__ctrl27;
+            @__ctrl27 = this.__BuildControl__control305();
+            @__parser.AddParsedSubObject(@__ctrl27);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl28;
+            @__ctrl28 = this.__BuildControldiv2();
+            @__parser.AddParsedSubObject(@__ctrl28);
+            System.Web.UI.LiteralControl @__ctrl29;
+            @__ctrl29 = this.__BuildControl__control309();
+            @__parser.AddParsedSubObject(@__ctrl29);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl30;
+            @__ctrl30 = this.__BuildControldiv1();
+            @__parser.AddParsedSubObject(@__ctrl30);
+            System.Web.UI.LiteralControl @__ctrl31;
+            @__ctrl31 = this.__BuildControl__control313();
+            @__parser.AddParsedSubObject(@__ctrl31);
+            System.Web.UI.WebControls.DropDownList @__ctrl32;
+            @__ctrl32 = this.__BuildControlddlUnderWarranty();
+            @__parser.AddParsedSubObject(@__ctrl32);
+            System.Web.UI.LiteralControl @__ctrl33;
+            @__ctrl33 = this.__BuildControl__control317();
+            @__parser.AddParsedSubObject(@__ctrl33);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl34;
+            @__ctrl34 = this.__BuildControldiv4();
+            @__parser.AddParsedSubObject(@__ctrl34);
+            System.Web.UI.LiteralControl @__ctrl35;
+            @__ctrl35 = this.__BuildControl__control321();
+            @__parser.AddParsedSubObject(@__ctrl35);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl36;
+            @__ctrl36 = this.__BuildControldiv5();
+            @__parser.AddParsedSubObject(@__ctrl36);
+            System.Web.UI.LiteralControl @__ctrl37;
+            @__ctrl37 = this.__BuildControl__control325();
+            @__parser.AddParsedSubObject(@__ctrl37);
+            System.Web.UI.WebControls.DropDownList @__ctrl38;
+            @__ctrl38 = this.__BuildControlddlUnderAMC();
+            @__parser.AddParsedSubObject(@__ctrl38);
+            System.Web.UI.LiteralControl @__ctrl39;
+            @__ctrl39 = this.__BuildControl__control329();
+            @__parser.AddParsedSubObject(@__ctrl39);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl40;
+            @__ctrl40 = this.__BuildControldiv6();
+            @__parser.AddParsedSubObject(@__ctrl40);
+            System.Web.UI.LiteralControl @__ctrl41;
+            @__ctrl41 = this.__BuildControl__control333();
+            @__parser.AddParsedSubObject(@__ctrl41);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl42;
+            @__ctrl42 = this.__BuildControldiv7();
+            @__parser.AddParsedSubObject(@__ctrl42);
+            System.Web.UI.LiteralControl @__ctrl43;
+            @__ctrl43 = this.__BuildControl__control337();
+            @__parser.AddParsedSubObject(@__ctrl43);
+            System.Web.UI.WebControls.DropDownList @__ctrl44;
+            @__ctrl44 = this.__BuildControlddlLstSrvceDoneThrough();
+            @__parser.AddParsedSubObject(@__ctrl44);
+            System.Web.UI.LiteralControl @__ctrl45;
+            @__ctrl45 = this.__BuildControl__control343();
+            @__parser.AddParsedSubObject(@__ctrl45);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl46;
+            @__ctrl46 = this.__BuildControldiv8();
+            @__parser.AddParsedSubObject(@__ctrl46);
+            System.Web.UI.LiteralControl @__ctrl47;
+            @__ctrl47 = this.__BuildControl__control347();
+            @__parser.AddParsedSubObject(@__ctrl47);
+            System.Web.UI.WebControls.DropDownList @__ctrl48;
+            @__ctrl48 = this.__BuildControlddlItemFunctional();
+            @__parser.AddParsedSubObject(@__ctrl48);
+            System.Web.UI.LiteralControl @__ctrl49;
+            @__ctrl49 = this.__BuildControl__control351();
+            @__parser.AddParsedSubObject(@__ctrl49);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(assetregister_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Asset Register</title>\r\n</head>\r\n<body>\r\n"));
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
+            @__ctrl1 = this.@__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
         }
 
         private static System.Reflection.MethodInfo @__PageInspector_SetTraceData_Method = @__PageInspector_LoadHelper("SetTraceData");

@@ -6,6 +6,7 @@ namespace sybevan
 {
     public class assetregister : System.Web.UI.Page
     {
+        protected HtmlForm form1;
         protected TextBox txtItemName;
         protected TextBox txtItemDescription;
         protected TextBox txtItemSerialNo;
