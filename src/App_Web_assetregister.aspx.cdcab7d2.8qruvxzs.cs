@@ -875,7 +875,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(assetregister_aspx @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Asset Register</title>\r\n</head>\r\n<body>\r\n"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Asset Register</title>\r\n    <script type=\"text/javascript\">\r\n        function genslno() {\r\n            var itemNo = document.getElementById('txtItemDescription').value;\r\n            if (itemNo != '') {\r\n                document.getElementById('txtItemSerialNo').value = document.getElementById('ddlBldgInstalled').value + '-' + itemNo;\r\n            }\r\n        }\r\n    </script>\r\n</head>\r\n<body>\r\n"));
             System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
             @__ctrl1 = this.@__BuildControlform1();
             @__parser.AddParsedSubObject(@__ctrl1);
