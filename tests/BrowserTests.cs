@@ -58,6 +58,19 @@ public sealed class BrowserTests : IDisposable
     }
 
     [Fact]
+    public void CalendarButtonShowsTheNumberMessagesWithoutPosting()
+    {
+        driver.FindElement(By.Id("txtItemDescription")).SendKeys("4.2");
+        driver.FindElement(By.Id("txtItemPurchasePrice")).SendKeys("12x");
+
+        driver.FindElement(By.Id("ImageButton2")).Click();
+        Assert.True(driver.FindElement(By.Id("CompareValidator2")).Displayed);
+        Assert.True(driver.FindElement(By.Id("CompareValidator1")).Displayed);
+        Assert.True(driver.FindElement(By.Id("calendarPopup")).Displayed);
+        Assert.Equal(true, driver.ExecuteScript("return window.unposted;"));
+    }
+
+    [Fact]
     public void LeavingItemNoOrBuildingFillsTheSerialNo()
     {
         driver.FindElement(By.Id("txtItemDescription")).SendKeys("42");

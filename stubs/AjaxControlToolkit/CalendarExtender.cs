@@ -28,7 +28,11 @@ namespace AjaxControlToolkit
 function calendarExtender(boxId, buttonId, format) {
     var box = document.getElementById(boxId);
     box.addEventListener('focus', function () { calendarShow(box, format); });
-    document.getElementById(buttonId).onclick = function () { calendarShow(box, format); return false; };
+    document.getElementById(buttonId).onclick = function () {
+        if (typeof Page_ClientValidate == 'function') Page_ClientValidate('');
+        calendarShow(box, format);
+        return false;
+    };
 }
 
 function calendarShow(box, format) {
