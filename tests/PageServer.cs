@@ -21,21 +21,7 @@ public sealed class PageServer : IDisposable
         listener.Stop();
         Url = $"http://127.0.0.1:{port}/assetregister.aspx";
 
-        var root = AppContext.BaseDirectory;
-        while (!File.Exists(Path.Combine(root, "run.sh")))
-            root = Path.GetDirectoryName(root.TrimEnd('/'))!;
-        var start = new ProcessStartInfo("bash", "run.sh")
-        {
-            WorkingDirectory = root,
-            RedirectStandardOutput = true,
-            RedirectStandardError = true,
-        };
-        start.Environment["PORT"] = port.ToString();
-        run = Process.Start(start)!;
-        run.OutputDataReceived += (_, e) => { lock (log) log.AppendLine(e.Data); };
-        run.ErrorDataReceived += (_, e) => { lock (log) log.AppendLine(e.Data); };
-        run.BeginOutputReadLine();
-        run.BeginErrorReadLine();
+        run = Start(port, log);
 
         using var http = new HttpClient();
         for (var deadline = DateTime.Now.AddMinutes(3); DateTime.Now < deadline; Thread.Sleep(500))
@@ -51,6 +37,27 @@ public sealed class PageServer : IDisposable
         }
         Dispose();
         lock (log) throw new InvalidOperationException("run.sh did not serve the page:\n" + log);
+    }
+
+    // Starts run.sh on the port, with its output going to the log.
+    public static Process Start(int port, StringBuilder log)
+    {
+        var root = AppContext.BaseDirectory;
+        while (!File.Exists(Path.Combine(root, "run.sh")))
+            root = Path.GetDirectoryName(root.TrimEnd('/'))!;
+        var start = new ProcessStartInfo("bash", "run.sh")
+        {
+            WorkingDirectory = root,
+            RedirectStandardOutput = true,
+            RedirectStandardError = true,
+        };
+        start.Environment["PORT"] = port.ToString();
+        var run = Process.Start(start)!;
+        run.OutputDataReceived += (_, e) => { lock (log) log.AppendLine(e.Data); };
+        run.ErrorDataReceived += (_, e) => { lock (log) log.AppendLine(e.Data); };
+        run.BeginOutputReadLine();
+        run.BeginErrorReadLine();
+        return run;
     }
 
     public void Dispose()
