@@ -18,12 +18,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n\r\n                                                   <td style=\"text-align: left; width:600px;\">\r\n                                                    </td><td align=\"left\">\r\n                                                        \r\n                                                    </td>\r\n\r\n                                             \r\n                                                 \r\n                                            </tr>\r\n                                            \r\n                                            <tr height=\"60px\">\r\n                                              <td style=\"text-align: left;\">\r\n                                                    <b>AMC Start Date : </b> </td><td align=\"left\" class=\"style5\">\r\n                                                       \r\n                                                        ");
             @__ctrl.TemplateControl = this;
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 54588;
-            __pageInspectorMetaData[3] = 916;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 54588, 916, true});
             return @__ctrl;
         }
         
@@ -36,12 +31,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control330() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                         ");
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 55557;
-            __pageInspectorMetaData[3] = 59;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 55557, 59, true});
             return @__ctrl;
         }
         
@@ -100,12 +90,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 55616;
-            __pageInspectorMetaData[3] = 279;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 55616, 279, false});
             return @__ctrl;
         }
         
@@ -118,12 +103,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control331() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        <!-- Ajax control for Watermark textbox -->\r\n                                                        ");
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 55895;
-            __pageInspectorMetaData[3] = 159;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 55895, 159, true});
             return @__ctrl;
         }
         
@@ -202,12 +182,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 56054;
-            __pageInspectorMetaData[3] = 173;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 56054, 173, false});
             return @__ctrl;
         }
         
@@ -247,12 +222,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 56227;
-            __pageInspectorMetaData[3] = 96;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 56227, 96, false});
             return @__ctrl;
         }
         
@@ -265,12 +235,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control332() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        ");
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 56323;
-            __pageInspectorMetaData[3] = 58;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 56323, 58, true});
             return @__ctrl;
         }
         
@@ -384,12 +349,7 @@ namespace ASP {
             
             #line 426 "E:\SYBEVAN_Work\SYBEVAN\ZSBM_App_Web\assetregister.aspx"
              
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 55504;
-            __pageInspectorMetaData[3] = 883;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 55504, 883, false});
             return @__ctrl;
         }
         
@@ -403,12 +363,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n\r\n                                           \r\n                                                 <td style=\"text-align: left;\">\r\n                                                    <b>AMC End Date : </b> </td><td align=\"left\" class=\"style5\">\r\n                                                       \r\n                                                        ");
             @__ctrl.TemplateControl = this;
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 56387;
-            __pageInspectorMetaData[3] = 412;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 56387, 412, true});
             return @__ctrl;
         }
         
@@ -421,12 +376,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control334() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                         ");
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 56852;
-            __pageInspectorMetaData[3] = 59;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 56852, 59, true});
             return @__ctrl;
         }
         
@@ -481,12 +431,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 56911;
-            __pageInspectorMetaData[3] = 277;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 56911, 277, false});
             return @__ctrl;
         }
         
@@ -499,12 +444,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control335() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        <!-- Ajax control for Watermark textbox -->\r\n                                                        ");
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 57188;
-            __pageInspectorMetaData[3] = 159;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 57188, 159, true});
             return @__ctrl;
         }
         
@@ -581,12 +521,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 57347;
-            __pageInspectorMetaData[3] = 171;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 57347, 171, false});
             return @__ctrl;
         }
         
@@ -625,12 +560,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 57518;
-            __pageInspectorMetaData[3] = 96;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 57518, 96, false});
             return @__ctrl;
         }
         
@@ -643,12 +573,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control336() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        ");
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 57614;
-            __pageInspectorMetaData[3] = 58;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 57614, 58, true});
             return @__ctrl;
         }
         
@@ -758,12 +683,7 @@ namespace ASP {
             
             #line 442 "E:\SYBEVAN_Work\SYBEVAN\ZSBM_App_Web\assetregister.aspx"
              
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 56799;
-            __pageInspectorMetaData[3] = 879;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 56799, 879, false});
             return @__ctrl;
         }
         
@@ -777,12 +697,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                 </tr>\r\n\r\n\r\n                                                <tr height=\"60px\">\r\n\r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>Last Service Done Through : </b> </td><td align=\"left\">\r\n                                                        ");
             @__ctrl.TemplateControl = this;
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 57678;
-            __pageInspectorMetaData[3] = 435;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 57678, 435, true});
             return @__ctrl;
         }
         
@@ -989,12 +904,7 @@ namespace ASP {
 
             #line default
             #line hidden
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 58113;
-            __pageInspectorMetaData[3] = 761;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 58113, 761, false});
             return @__ctrl;
         }
         
@@ -1008,12 +918,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n\r\n                                                   <td style=\"text-align: left;\">\r\n                                                    <b>Last Service Date : </b> </td><td align=\"left\" class=\"style5\">\r\n                                                       \r\n                                                        ");
             @__ctrl.TemplateControl = this;
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 58874;
-            __pageInspectorMetaData[3] = 374;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 58874, 374, true});
             return @__ctrl;
         }
         
@@ -1026,12 +931,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control344() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                         ");
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 59301;
-            __pageInspectorMetaData[3] = 59;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 59301, 59, true});
             return @__ctrl;
         }
         
@@ -1086,12 +986,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 59360;
-            __pageInspectorMetaData[3] = 279;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 59360, 279, false});
             return @__ctrl;
         }
         
@@ -1104,12 +999,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control345() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        <!-- Ajax control for Watermark textbox -->\r\n                                                        ");
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 59639;
-            __pageInspectorMetaData[3] = 159;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 59639, 159, true});
             return @__ctrl;
         }
         
@@ -1185,12 +1075,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 59798;
-            __pageInspectorMetaData[3] = 173;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 59798, 173, false});
             return @__ctrl;
         }
         
@@ -1229,12 +1114,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 59971;
-            __pageInspectorMetaData[3] = 96;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 59971, 96, false});
             return @__ctrl;
         }
         
@@ -1247,12 +1127,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control346() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        ");
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 60067;
-            __pageInspectorMetaData[3] = 58;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 60067, 58, true});
             return @__ctrl;
         }
         
@@ -1361,12 +1236,7 @@ namespace ASP {
             
             #line 483 "E:\SYBEVAN_Work\SYBEVAN\ZSBM_App_Web\assetregister.aspx"
              
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 59248;
-            __pageInspectorMetaData[3] = 883;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 59248, 883, false});
             return @__ctrl;
         }
         
@@ -1380,12 +1250,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n\r\n                                             \r\n                                                 \r\n                                            </tr>\r\n\r\n                                           \r\n                                              <tr>\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Functional/Non Functional : </b> </td><td align=\"left\" >\r\n                                                       ");
             @__ctrl.TemplateControl = this;
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 60131;
-            __pageInspectorMetaData[3] = 569;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 60131, 569, true});
             return @__ctrl;
         }
         
@@ -1529,12 +1394,7 @@ namespace ASP {
 
             #line default
             #line hidden
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 60700;
-            __pageInspectorMetaData[3] = 550;
-            __pageInspectorMetaData[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 60700, 550, false});
             return @__ctrl;
         }
         
@@ -1550,12 +1410,7 @@ namespace ASP {
             // literals must stay balanced with the table text in the other literals.
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                  <td style=\"text-align: left; width:600px; \">\r\n                                                    </td><td align=\"left\" >\r\n                                                      \r\n                                                </td>\r\n                                            </tr>\r\n                                            \r\n                                            \r\n                                            \r\n                                            </table>\r\n                                    ");
             @__ctrl.TemplateControl = this;
-            object[] __pageInspectorMetaData = new object[5];
-            __pageInspectorMetaData[0] = __ctrl;
-            __pageInspectorMetaData[2] = 61250;
-            __pageInspectorMetaData[3] = 620;
-            __pageInspectorMetaData[4] = true;
-            __PageInspector_SetTraceData(__pageInspectorMetaData);
+            __PageInspector_SetTraceData(new object[] {@__ctrl, null, 61250, 620, true});
             return @__ctrl;
         }
     }
