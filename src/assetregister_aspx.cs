@@ -17,7 +17,7 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public assetregister_aspx() {
-            ((global::sybevan.assetregister)(this)).AppRelativeVirtualPath = "~/assetregister.aspx";
+            this.AppRelativeVirtualPath = "~/assetregister.aspx";
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
